@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace drugprice
+{
+    public partial class App : Application
+    {
+    }
+}
