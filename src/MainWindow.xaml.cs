@@ -237,19 +237,29 @@ UPDATE YYAKUZUI4 SET YZ4_HOSOYORYO = 50,YZ4_YORYO = 28,YZ4_HOSOTANICD = '7' ,YZ4
             // UseShellExecute must be false for CreateNoWindow to take effect.
             process.StartInfo.UseShellExecute = false;
             process.StartInfo.CreateNoWindow = true;
-            // The path after @ must match the one the script was written to above.
-            process.StartInfo.Arguments = @"/c sqlplus mis0/PASSWORD@orcl @D:\master\yakka.sql";
+            // The logon, taken from the "logon" setting in App.config, goes to sqlplus on standard
+            // input, so it is not on the command line where other processes could read it.
+            process.StartInfo.RedirectStandardInput = true;
+            process.StartInfo.Arguments = @"/c sqlplus /nolog";
             process.Start();
-            // The wait has no timeout, and the exit code is not checked, so the finish message
-            // appears whether or not sqlplus succeeded.
+            // A failed logon ends sqlplus with a failure code; errors in the script itself do not.
+            process.StandardInput.WriteLine("whenever sqlerror exit failure");
+            process.StandardInput.WriteLine("connect " + System.Configuration.ConfigurationManager.AppSettings["logon"]);
+            process.StandardInput.WriteLine("whenever sqlerror continue");
+            // The path after @ must match the one the script was written to above.
+            process.StandardInput.WriteLine(@"@D:\master\yakka.sql");
+            process.StandardInput.Close();
+            // The wait has no timeout.
             process.WaitForExit();
+            // Non-zero when cmd.exe cannot find sqlplus or the logon fails.
+            int exitCode = process.ExitCode;
             process.Close();
 
             // Pauses one more second on the UI thread before the label is updated.
             System.Threading.Thread.Sleep(1000);
 
             // Because the label changes only here, it tells the user that sqlplus has exited.
-            label.Content = "終了ボタンを押してください。";
+            label.Content = exitCode == 0 ? "終了ボタンを押してください。" : "sqlplusが失敗しました。終了ボタンを押してください。";
 
         }
     }
